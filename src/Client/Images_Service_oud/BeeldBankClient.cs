@@ -5,6 +5,7 @@ namespace Client.Images_Service_oud {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using Client.nl.pelrilor.acties1;
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
@@ -221,6 +222,8 @@ namespace Client.Images_Service_oud {
             }
         }
     }
+}
+namespace Client.nl.pelrilor.acties1 {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
