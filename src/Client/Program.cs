@@ -33,8 +33,8 @@ namespace Client
 
         /// <summary>
         /// These hold the values of the job file being processed. Only the reader loop in Main sets
-        /// them, and they are never cleared between files. A tag missing from a file therefore
-        /// keeps the value read from an earlier file.
+        /// them, and they are cleared before each file. A tag missing from a file therefore
+        /// leaves its value empty.
         /// </summary>
         public static string CurrentElement = "";
         public static string AgentEANNr = "";
@@ -582,10 +582,12 @@ namespace Client
                     FileInfo[] Files = dir.GetFiles("*.xml");
                     foreach (FileInfo XmlFile in Files)
                     {
-                        // Only the outcome flags are reset per file; the field values read from
-                        // the job file are not.
+                        // The outcome flags and the field values read from the job file are
+                        // reset per file.
                         VerplaatsXML = true;
                         GoedVerzonden = false;
+                        AgentEANNr = AdresWebSrvc = BerichtNr = BedrfEANNr = GebrNaam = Wachtwoord = "";
+                        FotoNr = BriefNr = VBNNr = FotoBestand = FotoType = FotoSoort = "";
 
                         TempBestandNaam = EKTOutDir + XmlFile.Name;
                         Archief = EKTSendDir + XmlFile.Name;
