@@ -62,7 +62,6 @@ namespace ImageServiceStub
             }
 
             XmlDocument request = new XmlDocument();
-            request.XmlResolver = null;
             request.Load(context.Request.InputStream);
             XmlNode imageLine = request.SelectSingleNode("//*[local-name()='ImageLine']");
             bool pelrilor = context.Request.Url.AbsolutePath.ToLower().Contains("pelrilor");
