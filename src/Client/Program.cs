@@ -316,14 +316,14 @@ namespace Client
                         // FhErrorCode = 2006 : application exception		cannot deliver Metadata	 
                         // FhErrorCode = 2013 : data acces error			cannot archive image
 
-                        if (FhErrorCode != "2001" && FhErrorCode != "2006" && FhErrorCode != "2013")
+                        if (Severity.ToUpper() == "ERROR" && FhErrorCode != "2001" && FhErrorCode != "2006" && FhErrorCode != "2013")
                             { VerplaatsXML = false; }
 
-                        // Severity decides acceptance apart from the code check above. An ERROR
-                        // with code 2001, 2006 or 2013 leaves the file movable but unsent, so it
-                        // is retried and later moved to Fout. An ERROR with any other code, even
-                        // an empty one, keeps it in the Uit folder. Severities other than WARNING
-                        // and ERROR are neither logged nor counted as a rejection.
+                        // The code check above holds for an ERROR only. An ERROR with code 2001,
+                        // 2006 or 2013 leaves the file movable but unsent, so it is retried and
+                        // later moved to Fout. An ERROR with any other code, even an empty one,
+                        // keeps it in the Uit folder. Severities other than WARNING and ERROR are
+                        // neither logged nor counted as a rejection.
                         switch (Severity.ToUpper())
                         {
                             case ("WARNING"):
@@ -338,8 +338,8 @@ namespace Client
                     }
                 }
 
-                // A fault with no ERROR entries, only warnings, still counts as a successful send
-                // and the file is archived.
+                // A fault with no ERROR entries, only warnings whatever their codes, still counts
+                // as a successful send and the file is archived.
                 GoedVerzonden = !Afwijzing;
             }
             catch (System.Net.WebException WE)

@@ -194,7 +194,7 @@ namespace BeeldBankClient.Tests
         [Theory]
         [InlineData("2001", "ERROR", "Fout")]
         [InlineData("2002", "ERROR", "")]
-        [InlineData("2006", "WARNING", "Send")]
+        [InlineData("2002", "WARNING", "Send")]
         public void ImageCentreFaultDecidesWhereADayOldJobGoes(string code, string severity, string folder)
         {
             int port = FreePort();
