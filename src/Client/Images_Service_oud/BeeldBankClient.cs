@@ -585,8 +585,7 @@ namespace Florecom.SDK.Client {
             byte[] imgbytes = new byte[fs.Length];
             while (read_block > 0)
             {
-                fs.Read(imgbytes, pos - 1, read_block);
-                pos = pos + read_block;
+                pos = pos + fs.Read(imgbytes, pos - 1, read_block);
                 long remaining = fs.Length - (pos - 1);
                 if (remaining > Int32.MaxValue)
                 {

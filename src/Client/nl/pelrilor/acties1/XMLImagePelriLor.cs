@@ -105,9 +105,8 @@ namespace Client.nl.pelrilor.acties1
             int _StartIndex = 0x00 + 1;
             while ((_BytesToRead > 0))
             {
-                _FileStream.Read(_ByteField, (_StartIndex - 1), _BytesToRead);
-                _StartIndex += _BytesToRead;
-                long _RemainingLength = (_FileStream.Length - _StartIndex);
+                _StartIndex += _FileStream.Read(_ByteField, (_StartIndex - 1), _BytesToRead);
+                long _RemainingLength = (_FileStream.Length - (_StartIndex - 1));
                 _BytesToRead = ((_RemainingLength > int.MaxValue) ? int.MaxValue : System.Convert.ToInt32(_RemainingLength));
             }
             _FileStream.Close();
