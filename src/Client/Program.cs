@@ -109,8 +109,8 @@ namespace Client
                 }
             }
 
-            // When no key could be opened, creation is tried. Null is returned even after a
-            // successful create, so the first run uses the built-in defaults.
+            // When no key could be opened, creation is tried. The created key is closed and null
+            // is returned, so the first run uses the built-in defaults.
             if (kSettings == null)
             {
                 // 1st time: create the registry key
@@ -134,6 +134,7 @@ namespace Client
                     }
                 }
 
+                if (kSettings != null) kSettings.Close();
                 return null;
             }
 
@@ -177,6 +178,8 @@ namespace Client
                 }
                 else
                     DaysValid = (int)ob;
+
+                kSettings.Close();
             }
 
             // All folder and file paths are built by concatenation, so the directory must end in a
