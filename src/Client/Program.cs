@@ -69,8 +69,7 @@ namespace Client
         {
             // Throws when length is negative or larger than param.Length, which also applies to an
             // empty string with length 1. For example, RightStr(@"C:\Uit", 1) returns "t".
-            string result = param.Substring(param.Length - length, length);
-            return result;
+            return param.Substring(param.Length - length, length);
         }
 
         /// <summary>
@@ -226,18 +225,18 @@ namespace Client
             VerplaatsXML = true;    // move the XML-file from Uit-directory to Send-directory?
             GoedVerzonden = false;
 
-            Client.Images_Service_FH.PutImagesResponseMessage RetworVeilImages;
+            Client.Images_Service_FH.PutImagesResponseMessage RetourVeilImages;
 
             try
             {
-                RetworVeilImages = Florecom.SDK.Client.XmlImage.PutImage(
+                RetourVeilImages = Florecom.SDK.Client.XmlImage.PutImage(
                     AgentEANNr, AdresWebSrvc, BerichtNr, BedrfEANNr, GebrNaam, Wachtwoord,
                     FotoNr, BriefNr, VBNNr, FotoBestand, DaysValid);
 
                 // A single accepted image is enough to mark the file as sent; rejected ones are
                 // only logged. An empty response list leaves GoedVerzonden false, which leads to a
                 // retry.
-                foreach (Client.Images_Service_FH.ArrayOfImageAcknowledgementTypeImageAcknowledgeImageAcknowledge Images in RetworVeilImages.Body.PutImagesResponseDetails)
+                foreach (Client.Images_Service_FH.ArrayOfImageAcknowledgementTypeImageAcknowledgeImageAcknowledge Images in RetourVeilImages.Body.PutImagesResponseDetails)
                 {
                     // PutImagesResponseDetails = ImageAcknowledge
                     if (Images.ImageResult == false)
@@ -280,7 +279,7 @@ namespace Client
                 // Each child of each child of detail is read as one error entry.
                 foreach (XmlNode FhChildNode in FhXmlNode)
                 {
-                    foreach (XmlNode FhBattleTask in FhChildNode)
+                    foreach (XmlNode FhErrorNode in FhChildNode)
                     {
                         string Melding = "";
                         string Severity = "";
@@ -290,30 +289,30 @@ namespace Client
 
                         // The udt-prefixed element is preferred, with an unprefixed element of the
                         // same name as fallback. Missing fields stay empty strings.
-                        if (FhBattleTask.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr) == null)
-                            { if (FhBattleTask["DescriptionText"] != null) Melding = FhBattleTask["DescriptionText"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr) == null)
+                            { if (FhErrorNode["DescriptionText"] != null) Melding = FhErrorNode["DescriptionText"].InnerText; }
                         else
-                            { Melding = FhBattleTask.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr).InnerText; }
+                            { Melding = FhErrorNode.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr) == null)
-                            { if (FhBattleTask["ErrorLevel"] != null) ErrorLevel = FhBattleTask["ErrorLevel"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr) == null)
+                            { if (FhErrorNode["ErrorLevel"] != null) ErrorLevel = FhErrorNode["ErrorLevel"].InnerText; }
                         else
-                            { ErrorLevel = FhBattleTask.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr).InnerText; }
+                            { ErrorLevel = FhErrorNode.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr) == null)
-                            { if (FhBattleTask["ErrorCode"] != null) FhErrorCode = FhBattleTask["ErrorCode"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr) == null)
+                            { if (FhErrorNode["ErrorCode"] != null) FhErrorCode = FhErrorNode["ErrorCode"].InnerText; }
                         else
-                            { FhErrorCode = FhBattleTask.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr).InnerText; }
+                            { FhErrorCode = FhErrorNode.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:Severity", FhNameSpcMngr) == null)
-                            { if (FhBattleTask["Severity"] != null) Severity = FhBattleTask["Severity"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:Severity", FhNameSpcMngr) == null)
+                            { if (FhErrorNode["Severity"] != null) Severity = FhErrorNode["Severity"].InnerText; }
                         else
-                            { Severity = FhBattleTask.SelectSingleNode("udt:Severity", FhNameSpcMngr).InnerText; }
+                            { Severity = FhErrorNode.SelectSingleNode("udt:Severity", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr) == null)
-                            { if (FhBattleTask["ErrorLocation"] != null) ErrorLocation = FhBattleTask["ErrorLocation"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr) == null)
+                            { if (FhErrorNode["ErrorLocation"] != null) ErrorLocation = FhErrorNode["ErrorLocation"].InnerText; }
                         else
-                            { ErrorLocation = FhBattleTask.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr).InnerText; }
+                            { ErrorLocation = FhErrorNode.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr).InnerText; }
 
                         // FhErrorCode = 2001 : application exception		cannot store image
                         // FhErrorCode = 2006 : application exception		cannot deliver Metadata	 
@@ -363,15 +362,15 @@ namespace Client
                     // A ProtocolError status means the server answered, so the response is an
                     // HttpWebResponse. Status codes other than the three below are logged only by
                     // their description.
-                    System.Net.HttpWebResponse HttpRepsons = (System.Net.HttpWebResponse)WE.Response;
+                    System.Net.HttpWebResponse HttpResponse = (System.Net.HttpWebResponse)WE.Response;
 
-                    Trace.WriteLine(HttpRepsons.StatusDescription);
+                    Trace.WriteLine(HttpResponse.StatusDescription);
 
-                    if (HttpRepsons.StatusCode == System.Net.HttpStatusCode.NotFound)
+                    if (HttpResponse.StatusCode == System.Net.HttpStatusCode.NotFound)
                         { Trace.WriteLine("Protocolfout. De webservice is niet aangetroffen."); }
-                    else if (HttpRepsons.StatusCode == System.Net.HttpStatusCode.ServiceUnavailable)
+                    else if (HttpResponse.StatusCode == System.Net.HttpStatusCode.ServiceUnavailable)
                         { Trace.WriteLine("Protocolfout. De webservice is momenteel niet beschikbaar."); }
-                    else if (HttpRepsons.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                    else if (HttpResponse.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                         { Trace.WriteLine("Protocolfout. U bent niet geautoriseerd. Controleer gebruikersnaam en wachtwoord."); }
                 }
                 else
@@ -390,17 +389,17 @@ namespace Client
             VerplaatsXML = true;    // move the XML-file from Uit-directory to Send-directory?
             GoedVerzonden = false;
 
-            Client.nl.pelrilor.acties1.ImageAcknowledgement RetworVeilImages;
+            Client.nl.pelrilor.acties1.ImageAcknowledgement RetourVeilImages;
 
             try
             {
-                RetworVeilImages = Client.nl.pelrilor.acties1.XMLImagePelriLor.PutImage(
+                RetourVeilImages = Client.nl.pelrilor.acties1.XMLImagePelriLor.PutImage(
                     AgentEANNr, AdresWebSrvc, BerichtNr, BedrfEANNr,
                     GebrNaam, Wachtwoord, FotoNr, BriefNr, VBNNr, FotoBestand, FotoType, FotoSoort);
 
                 // This service returns one acknowledgement, not a list, so its single result
                 // decides the outcome.
-                if (RetworVeilImages.ImageResult == true)
+                if (RetourVeilImages.ImageResult == true)
                 {
                     // image accepted by the auction
                     GoedVerzonden = true;
@@ -434,7 +433,7 @@ namespace Client
 
                 foreach (XmlNode FhChildNode in FhXmlNode)
                 {
-                    foreach (XmlNode FhBattleTask in FhChildNode)
+                    foreach (XmlNode FhErrorNode in FhChildNode)
                     {
                         string Melding = "";
                         string Severity = "";
@@ -442,30 +441,30 @@ namespace Client
                         string ErrorLevel = "";
                         string ErrorLocation = "";
 
-                        if (FhBattleTask.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr) == null)
-                        { if (FhBattleTask["DescriptionText"] != null) Melding = FhBattleTask["DescriptionText"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr) == null)
+                        { if (FhErrorNode["DescriptionText"] != null) Melding = FhErrorNode["DescriptionText"].InnerText; }
                         else
-                        { Melding = FhBattleTask.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr).InnerText; }
+                        { Melding = FhErrorNode.SelectSingleNode("udt:DescriptionText", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr) == null)
-                        { if (FhBattleTask["ErrorLevel"] != null) ErrorLevel = FhBattleTask["ErrorLevel"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr) == null)
+                        { if (FhErrorNode["ErrorLevel"] != null) ErrorLevel = FhErrorNode["ErrorLevel"].InnerText; }
                         else
-                        { ErrorLevel = FhBattleTask.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr).InnerText; }
+                        { ErrorLevel = FhErrorNode.SelectSingleNode("udt:ErrorLevel", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr) == null)
-                        { if (FhBattleTask["ErrorCode"] != null) FhErrorCode = FhBattleTask["ErrorCode"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr) == null)
+                        { if (FhErrorNode["ErrorCode"] != null) FhErrorCode = FhErrorNode["ErrorCode"].InnerText; }
                         else
-                        { FhErrorCode = FhBattleTask.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr).InnerText; }
+                        { FhErrorCode = FhErrorNode.SelectSingleNode("udt:ErrorCode", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:Severity", FhNameSpcMngr) == null)
-                        { if (FhBattleTask["Severity"] != null) Severity = FhBattleTask["Severity"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:Severity", FhNameSpcMngr) == null)
+                        { if (FhErrorNode["Severity"] != null) Severity = FhErrorNode["Severity"].InnerText; }
                         else
-                        { Severity = FhBattleTask.SelectSingleNode("udt:Severity", FhNameSpcMngr).InnerText; }
+                        { Severity = FhErrorNode.SelectSingleNode("udt:Severity", FhNameSpcMngr).InnerText; }
 
-                        if (FhBattleTask.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr) == null)
-                        { if (FhBattleTask["ErrorLocation"] != null) ErrorLocation = FhBattleTask["ErrorLocation"].InnerText; }
+                        if (FhErrorNode.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr) == null)
+                        { if (FhErrorNode["ErrorLocation"] != null) ErrorLocation = FhErrorNode["ErrorLocation"].InnerText; }
                         else
-                        { ErrorLocation = FhBattleTask.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr).InnerText; }
+                        { ErrorLocation = FhErrorNode.SelectSingleNode("udt:ErrorLocation", FhNameSpcMngr).InnerText; }
 
                         // Unlike the FloraHolland path there is no error-code check here. A fault
                         // never keeps the file in the Uit folder; a rejection goes through the
@@ -497,15 +496,15 @@ namespace Client
                 else if (WE.Status == System.Net.WebExceptionStatus.ProtocolError)
                 {
                     VerplaatsXML = false;
-                    System.Net.HttpWebResponse HttpRepsons = (System.Net.HttpWebResponse)WE.Response;
+                    System.Net.HttpWebResponse HttpResponse = (System.Net.HttpWebResponse)WE.Response;
 
-                    Trace.WriteLine(HttpRepsons.StatusDescription);
+                    Trace.WriteLine(HttpResponse.StatusDescription);
 
-                    if (HttpRepsons.StatusCode == System.Net.HttpStatusCode.NotFound)
+                    if (HttpResponse.StatusCode == System.Net.HttpStatusCode.NotFound)
                     { Trace.WriteLine("Protocolfout. De webservice is niet aangetroffen."); }
-                    else if (HttpRepsons.StatusCode == System.Net.HttpStatusCode.ServiceUnavailable)
+                    else if (HttpResponse.StatusCode == System.Net.HttpStatusCode.ServiceUnavailable)
                     { Trace.WriteLine("Protocolfout. De webservice is momenteel niet beschikbaar."); }
-                    else if (HttpRepsons.StatusCode == System.Net.HttpStatusCode.Unauthorized)
+                    else if (HttpResponse.StatusCode == System.Net.HttpStatusCode.Unauthorized)
                     { Trace.WriteLine("Protocolfout. U bent niet geautoriseerd. Controleer gebruikersnaam en wachtwoord."); }
                 }
                 else
@@ -664,7 +663,7 @@ namespace Client
                                     // The match is case-insensitive and looks anywhere in the
                                     // address. Every other address, including an empty one, goes
                                     // to FloraHolland.
-                                    if (AdresWebSrvc.ToUpper().Contains("PELRILOR") != false)
+                                    if (AdresWebSrvc.ToUpper().Contains("PELRILOR"))
                                     {
                                         StuurFotoNaarPelriLor(out VerplaatsXML, out GoedVerzonden);
                                     }
