@@ -8,7 +8,7 @@ namespace Client.nl.pelrilor.acties1
     
     internal class XMLImagePelriLor
     {
-        public static void ib(object sender, IndienenBeeldenCompletedEventArgs e)
+        public static void OnIndienenBeeldenCompleted(object sender, IndienenBeeldenCompletedEventArgs e)
         {
         }
         /// <summary>
@@ -18,7 +18,7 @@ namespace Client.nl.pelrilor.acties1
         /// </summary>
         public static global::Client.nl.pelrilor.acties1.ImageAcknowledgement PutImage(string AgentEANNr, string AdresWebSrvc, string BerichtNr, string BedrfEANNr, string GebrNaam, string Wachtwoord, string FotoNr, string BriefNr, string VBNNr, string FotoBestand, string FotoType, string FotoSoort)    {
             Images_Service _Images_Service = new Images_Service();
-            _Images_Service.IndienenBeeldenCompleted += new Client.nl.pelrilor.acties1.IndienenBeeldenCompletedEventHandler(ib);
+            _Images_Service.IndienenBeeldenCompleted += new Client.nl.pelrilor.acties1.IndienenBeeldenCompletedEventHandler(OnIndienenBeeldenCompleted);
             ImagesMessage _ImagesMessage = new ImagesMessage();
             CredentialCache myCredentialCache = new CredentialCache();
             NetworkCredential myNetworkCredential = new NetworkCredential();
@@ -102,7 +102,7 @@ namespace Client.nl.pelrilor.acties1
             byte[] _ByteField = new byte[_FileStream.Length];
             // _StartIndex is one-based, so each read uses _StartIndex - 1 as the zero-based offset
             // into the buffer.
-            int _StartIndex = 0x00 + 1;
+            int _StartIndex = 1;
             while ((_BytesToRead > 0))
             {
                 _StartIndex += _FileStream.Read(_ByteField, (_StartIndex - 1), _BytesToRead);
