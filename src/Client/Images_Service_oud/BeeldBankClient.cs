@@ -521,8 +521,7 @@ namespace Florecom.SDK.Client {
             MI.Body.PutImagesRequestDetails.ImageLine[0].ID.Value = FotoNr;
             MI.Body.PutImagesRequestDetails.ImageLine[0].ID.schemeName = "IRN";
             MI.Body.PutImagesRequestDetails.ImageLine[0].CategoryCode = new global::Client.Images_Service_FH.ImageCategoryCodeType();
-            global::Client.Images_Service_FH.ImageCategoryCodeContentType ImageCategory = global::Client.Images_Service_FH.ImageCategoryCodeContentType.Supplier;
-            MI.Body.PutImagesRequestDetails.ImageLine[0].CategoryCode.Value = ImageCategory;
+            MI.Body.PutImagesRequestDetails.ImageLine[0].CategoryCode.Value = global::Client.Images_Service_FH.ImageCategoryCodeContentType.Supplier;
             MI.Body.PutImagesRequestDetails.ImageLine[0].TakenDateTime = System.DateTime.Now;
             MI.Body.PutImagesRequestDetails.ImageLine[0].SupplierParty = new global::Client.Images_Service_FH.SupplierPartyType();
             MI.Body.PutImagesRequestDetails.ImageLine[0].SupplierParty.PrimaryID = new global::Client.Images_Service_FH.IDType();
@@ -540,16 +539,14 @@ namespace Florecom.SDK.Client {
             MI.Body.PutImagesRequestDetails.ImageLine[0].Product.IndustryAssignedID.schemeID = "1";
             MI.Body.PutImagesRequestDetails.ImageLine[0].Product.IndustryAssignedID.schemeAgencyName = "VBN";
             MI.Body.PutImagesRequestDetails.ImageLine[0].Product.TypeCode = new global::Client.Images_Service_FH.TradeItemCodeType();
-            global::Client.Images_Service_FH.TradeItemCodeContentType ProductCategory = global::Client.Images_Service_FH.TradeItemCodeContentType.Item57;
-            MI.Body.PutImagesRequestDetails.ImageLine[0].Product.TypeCode.Value = ProductCategory;
+            MI.Body.PutImagesRequestDetails.ImageLine[0].Product.TypeCode.Value = global::Client.Images_Service_FH.TradeItemCodeContentType.Item57;
             MI.Body.PutImagesRequestDetails.ImageLine[0].ValidityPeriod = new global::Client.Images_Service_FH.PeriodType();
             MI.Body.PutImagesRequestDetails.ImageLine[0].ValidityPeriod.StartDateTimeSpecified = true;
             MI.Body.PutImagesRequestDetails.ImageLine[0].ValidityPeriod.StartDateTime = System.DateTime.Now.AddMinutes(2);
             MI.Body.PutImagesRequestDetails.ImageLine[0].ValidityPeriod.EndDateTimeSpecified = true;
             MI.Body.PutImagesRequestDetails.ImageLine[0].ValidityPeriod.EndDateTime = System.DateTime.Now.AddDays(DaysValid);
             MI.Body.PutImagesRequestDetails.ImageLine[0].SubjectCode = new global::Client.Images_Service_FH.ImageSubjectCodeType();
-            global::Client.Images_Service_FH.ImageSubjectCodeContentType SubjectCode = global::Client.Images_Service_FH.ImageSubjectCodeContentType.Flower;
-            MI.Body.PutImagesRequestDetails.ImageLine[0].SubjectCode.Value = SubjectCode;
+            MI.Body.PutImagesRequestDetails.ImageLine[0].SubjectCode.Value = global::Client.Images_Service_FH.ImageSubjectCodeContentType.Flower;
             MI.Body.PutImagesRequestDetails.ImageLine[0].DigitalImageBinaryObject = new global::Client.Images_Service_FH.BinaryObjectType();
             MI.Body.PutImagesRequestDetails.ImageLine[0].DigitalImageBinaryObject.Value = LoadImage(FotoBestand);
             MI.Body.PutImagesRequestDetails.ImageLine[0].DigitalImageBinaryObject.fileName = "Melmetro Software.jpg";
@@ -560,11 +557,7 @@ namespace Florecom.SDK.Client {
             MI.Body.PutImagesRequestDetails.ImageLine[0].DigitalImageBinaryObject.characterSetCode = global::Client.Images_Service_FH.CharacterSetCodeContentType.Item6;
 
 
-            global::Client.Images_Service_FH.PutImagesResponseMessage MI_Response;
-
-            MI_Response = m_MI_PutImage.PutImage(MI);
-
-            return (MI_Response);
+            return m_MI_PutImage.PutImage(MI);
 
         }
 
